@@ -1,0 +1,51 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace UctoZP.External.GalveVikSoap {
+    
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="net:atos:ava:kobra:ws:eservices4:vo")]
+    [GeneratedCode("System.Xml", "4.8.9340.0")]
+    public class getKartaZivotaObeRequestType : object, INotifyPropertyChanged {
+        
+        private string identifikacniCisloPracovisteField;
+        
+        private string rodneCisloField;
+        
+        [XmlElement(Order=0)]
+        public string identifikacniCisloPracoviste {
+            get {
+                return this.identifikacniCisloPracovisteField;
+            }
+            set {
+                this.identifikacniCisloPracovisteField = value;
+                this.RaisePropertyChanged("identifikacniCisloPracoviste");
+            }
+        }
+        
+        [XmlElement(Order=1)]
+        public string rodneCislo {
+            get {
+                return this.rodneCisloField;
+            }
+            set {
+                this.rodneCisloField = value;
+                this.RaisePropertyChanged("rodneCislo");
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace UctoZP.External.GalveVikSoap {
+    
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="net:atos:ava:kobra:ws:eservices4:vo")]
+    [GeneratedCode("System.Xml", "4.8.9340.0")]
+    public class getRodinnyPrislusnikResponseType : object, INotifyPropertyChanged {
+        
+        private vysledekType vysledekField;
+        
+        private pojistenecType pojistenecField;
+        
+        private lekarType lekarField;
+        
+        private rodinnyPrislusnikType[] rodinnyPrislusnikListField;
+        
+        [XmlElement(Order=0)]
+        public vysledekType vysledek {
+            get {
+                return this.vysledekField;
+            }
+            set {
+                this.vysledekField = value;
+                this.RaisePropertyChanged("vysledek");
+            }
+        }
+        
+        [XmlElement(Order=1)]
+        public pojistenecType pojistenec {
+            get {
+                return this.pojistenecField;
+            }
+            set {
+                this.pojistenecField = value;
+                this.RaisePropertyChanged("pojistenec");
+            }
+        }
+        
+        [XmlElement(Order=2)]
+        public lekarType lekar {
+            get {
+                return this.lekarField;
+            }
+            set {
+                this.lekarField = value;
+                this.RaisePropertyChanged("lekar");
+            }
+        }
+        
+        [XmlElement("rodinnyPrislusnikList", IsNullable=true, Order=3)]
+        public rodinnyPrislusnikType[] rodinnyPrislusnikList {
+            get {
+                return this.rodinnyPrislusnikListField;
+            }
+            set {
+                this.rodinnyPrislusnikListField = value;
+                this.RaisePropertyChanged("rodinnyPrislusnikList");
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

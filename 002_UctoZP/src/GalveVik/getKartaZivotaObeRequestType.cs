@@ -1,0 +1,35 @@
+namespace UctoZP.GalveVik {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="net:atos:ava:kobra:ws:eservices4:vo")]
+    public partial class getKartaZivotaObeRequestType {
+        
+        private string identifikacniCisloPracovisteField;
+        
+        private string rodneCisloField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string identifikacniCisloPracoviste {
+            get {
+                return this.identifikacniCisloPracovisteField;
+            }
+            set {
+                this.identifikacniCisloPracovisteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string rodneCislo {
+            get {
+                return this.rodneCisloField;
+            }
+            set {
+                this.rodneCisloField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+namespace UctoZP.GalveVik {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="net:atos:ava:kobra:ws:eservices4:vo")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class setZadostZruseniEKomResponseType {
+        
+        private vysledekZpracovaniType vysledekField;
+        
+        private string prijmeniField;
+        
+        private string jmenoField;
+        
+        private adresaType adresaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public vysledekZpracovaniType vysledek {
+            get {
+                return this.vysledekField;
+            }
+            set {
+                this.vysledekField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string prijmeni {
+            get {
+                return this.prijmeniField;
+            }
+            set {
+                this.prijmeniField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string jmeno {
+            get {
+                return this.jmenoField;
+            }
+            set {
+                this.jmenoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public adresaType adresa {
+            get {
+                return this.adresaField;
+            }
+            set {
+                this.adresaField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace XmlP.Controllers
+{
+    /// <summary>
+    /// Holds no state or behaviour, and its constructor does nothing.
+    /// </summary>
+    public class ImportDataService
+    {
+        public ImportDataService()
+        {
+        }
+    }
+}
