@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using XmlP.Common;
 using XmlP.Controllers;
 using XmlP.Helpers;
@@ -14,6 +15,9 @@ namespace XmlP
             // Config.LoadConfiguration picks up XmlP.xml instead of the executable's default
             // config file.
             AppDomain.CurrentDomain.SetData("APP_CONFIG_FILE", "XmlP.xml");
+            // Mono ignores APP_CONFIG_FILE; its own setup object is given the same file.
+            var monoSetup = typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (monoSetup != null) { ((AppDomainSetup)monoSetup.GetValue(AppDomain.CurrentDomain)).ConfigurationFile = "XmlP.xml"; }
 
             try
             {             

@@ -39,6 +39,14 @@ namespace XmlP.Helpers
             switch (Common.Config.InputXmlEncoding)
             {
                 case 852:
+                    using (var sw = new Latin2StringWriter())
+                    {
+                        using (var writer = XmlWriter.Create(sw, settings))
+                        {
+                            xsSubmit.Serialize(writer, nempriObj);
+                            xmlString = sw.ToString();
+                        }
+                    }
                     break;
 
                 case 1250:

@@ -4,8 +4,8 @@ using System.IO;
 namespace XmlP.Logger
 {
     /// <summary>
-    /// Appends one semicolon-separated line per error to a text file. By default that file is
-    /// XmlPlog.txt in the application's base directory.
+    /// Appends one semicolon-separated line per error to a text file: the configured ErrorLog, or
+    /// XmlPlog.txt in the application's base directory when none is set.
     /// </summary>
     public class FileLogger : ILogger
     {
@@ -18,6 +18,7 @@ namespace XmlP.Logger
         public FileLogger()
         {
             DEFAULT_LOG_FILE = string.Format("{0}\\{1}", AppDomain.CurrentDomain.BaseDirectory, "XmlPlog.txt");
+            LogFilename = XmlP.Common.Config.ErrorLog;
         }
 
         public void WriteLog(Exception ex, string note)
