@@ -20,11 +20,18 @@ namespace Tests
             return folder;
         }
 
-        /// <summary>Copies the program's exe into folder, starts it there and returns its exit code.</summary>
+        /// <summary>
+        /// Copies the program's exe and the libraries beside it that folder lacks into folder, starts it there with
+        /// no display (a message box then ends it with an error at once) and returns its exit code.
+        /// </summary>
         public static int Run(Type programType, string folder, params string[] args)
         {
             string exe = Path.Combine(folder, Path.GetFileName(programType.Assembly.Location));
             File.Copy(programType.Assembly.Location, exe, true);
+            foreach (string dll in Directory.GetFiles(Path.GetDirectoryName(programType.Assembly.Location), "*.dll"))
+            {
+                if (!File.Exists(Path.Combine(folder, Path.GetFileName(dll)))) { File.Copy(dll, Path.Combine(folder, Path.GetFileName(dll))); }
+            }
             bool mono = Type.GetType("Mono.Runtime") != null;
             var psi = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + string.Join(" ", args))
             {
@@ -32,6 +39,7 @@ namespace Tests
                 UseShellExecute = false
             };
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+            psi.EnvironmentVariables.Remove("DISPLAY");
             using (Process p = Process.Start(psi))
             {
                 Assert.True(p.WaitForExit(60000), "the program did not end");
