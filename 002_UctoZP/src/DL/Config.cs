@@ -92,6 +92,10 @@ namespace UctoZP.DL
         public static string RebexLogFileName { get; set; }
         public static bool AcceptAllCertificates { get; set; }
         public static string GalveVikTransport { get; set; }
+        /// <summary>
+        /// Adresa služby GalveVik (galveVikEndpoint), výchozí je produkční adresa
+        /// </summary>
+        public static string GalveVikEndpoint { get; private set; }
         #endregion
 
         /// <summary>
@@ -105,6 +109,7 @@ namespace UctoZP.DL
             {
                 // uprav. soubor
                 SourceFile = ConfigurationManager.AppSettings["filePath"];
+                GalveVikEndpoint = ConfigurationManager.AppSettings["galveVikEndpoint"] ?? "https://eforms.galvevik.cz/eServices3";
 
                 // typ data
                 if (ConfigurationManager.AppSettings["fileType"] == Enums.DataUcel.PPPZ.ToString())

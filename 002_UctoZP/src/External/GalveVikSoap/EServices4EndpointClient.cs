@@ -1,4 +1,6 @@
 namespace UctoZP.External.GalveVikSoap {
+    using UctoZP.GalveVik;
+
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class EServices4EndpointClient : System.ServiceModel.ClientBase<EServices4Endpoint>, EServices4Endpoint {

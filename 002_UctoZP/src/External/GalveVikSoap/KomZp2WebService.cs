@@ -9,6 +9,7 @@
 // ------------------------------------------------------------------------------
 
 namespace UctoZP.External.GalveVikSoap {
+    using UctoZP.GalveVik;
     using System;
     
     

@@ -1,4 +1,5 @@
 namespace UctoZP.External.GalveVikSoap {
+    using UctoZP.GalveVik;
     using System.Xml.Serialization;
 
     
@@ -232,6 +233,7 @@ namespace UctoZP.External.GalveVikSoap {
 }
 
 namespace UctoZP.External.GalveVikSoap {
+    using UctoZP.GalveVik;
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9340.0")]

@@ -1,4 +1,5 @@
 namespace UctoZP.External.GalveVikSoap {
+    using UctoZP.GalveVik;
     using System.Xml.Serialization;
     
     

@@ -1,4 +1,5 @@
 namespace UctoZP.External.GalveVikSoap {
+    using UctoZP.GalveVik;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9340.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

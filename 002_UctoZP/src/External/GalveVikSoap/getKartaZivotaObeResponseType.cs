@@ -1,4 +1,5 @@
 using System;
+using UctoZP.GalveVik;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;

@@ -1,4 +1,5 @@
 namespace UctoZP.External.GalveVikSoap {
+    using UctoZP.GalveVik;
     using System;
     using System.Diagnostics;
     using System.Xml.Serialization;

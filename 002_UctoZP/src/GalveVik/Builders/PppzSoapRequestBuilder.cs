@@ -6,21 +6,21 @@ namespace UctoZP.GalveVik.Builders
     {
         /// <summary>
         /// Copies only the PPZ section; other sections of the request stay null. source and its
-        /// FormularPPZ must be non-null.
+        /// FormularPPPZ must be non-null.
         /// </summary>
-        public setFormularRequestType Build(PodaniPppzSoap source)
+        public setFormularRequestType Build(PodaniPppz source)
         {
             var request = new setFormularRequestType
             {
                 PPZ = new setFormularRequestTypePPZ
                 {
-                    typ = source.FormularPPZ.typ,
-                    datumVyplneni = source.FormularPPZ.datumVyplneni,
-                    pocetZamestnancu = source.FormularPPZ.pocetZamestnancu,
-                    sumaPojistneho = source.FormularPPZ.sumaPojistneho,
-                    vymerenyZaklad = source.FormularPPZ.vymerenyZaklad,
-                    obdobi = source.FormularPPZ.obdobi,
-                    zamestnavatel = source.FormularPPZ.zamestnavatel
+                    typ = source.FormularPPPZ.typ,
+                    datumVyplneni = source.FormularPPPZ.datumVyplneni,
+                    pocetZamestnancu = source.FormularPPPZ.pocetZamestnancu,
+                    sumaPojistneho = source.FormularPPPZ.sumaPojistneho,
+                    vymerenyZaklad = source.FormularPPPZ.vymerenyZaklad,
+                    obdobi = source.FormularPPPZ.obdobi,
+                    zamestnavatel = source.FormularPPPZ.zamestnavatel
                 }
             };
 

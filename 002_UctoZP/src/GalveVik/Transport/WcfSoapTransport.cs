@@ -77,17 +77,11 @@ namespace UctoZP.GalveVik.Transport
             credentials.UserName = _login.PIN1;
             credentials.Password = _login.Password;
 
-            var binding = new BasicHttpBinding
-            {
-                Security = { Mode = BasicHttpSecurityMode.Transport }
-            };
-
-            // Replies larger than this many bytes are rejected by WCF.
-            binding.MaxReceivedMessageSize = 8192000;
+            var binding = CreateBinding();
             binding.OpenTimeout = TimeSpan.FromSeconds(30);
             binding.SendTimeout = TimeSpan.FromSeconds(30);
             binding.ReceiveTimeout = TimeSpan.FromSeconds(30);
-            string galveVikEndpoint = "https://eforms.galvevik.cz/eServices3";
+            string galveVikEndpoint = Config.GalveVikEndpoint;
             var client = new EServices4EndpointClient(
                 binding,
                 new System.ServiceModel.EndpointAddress(galveVikEndpoint)
@@ -104,6 +98,18 @@ namespace UctoZP.GalveVik.Transport
             );
 
             return client;
+        }
+
+        protected virtual System.ServiceModel.Channels.Binding CreateBinding()
+        {
+            var binding = new BasicHttpBinding
+            {
+                Security = { Mode = BasicHttpSecurityMode.Transport }
+            };
+
+            // Replies larger than this many bytes are rejected by WCF.
+            binding.MaxReceivedMessageSize = 8192000;
+            return binding;
         }
 
         private GalveVikResult MapResponse(setFormularResponseType response)

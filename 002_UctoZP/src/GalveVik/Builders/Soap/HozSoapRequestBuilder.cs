@@ -11,7 +11,7 @@ namespace UctoZP.GalveVik.Builders.Soap
         /// Copies the HOZ form field by field. source, FormularHOZ, obdobi, zamestnavatel and
         /// pojistenec must be non-null; an empty pojistenec list gives an empty array.
         /// </summary>
-        public setFormularRequestType Build(PodaniHozSoap source)
+        public setFormularRequestType Build(PodaniHoz source)
         {
             GalveVikLogger.Info("Building HOZ SOAP request.");
             var request = new setFormularRequestType

@@ -1,0 +1,59 @@
+using System;
+using System.Net;
+using System.ServiceModel.Channels;
+using System.Text;
+
+namespace UctoZP.GalveVik.Rebex
+{
+    /// <summary>
+    /// SOAP 1.1 binding whose transport sends each request through RequestCreator (WcfChannelFactory,
+    /// WcfRequestChannel).
+    /// </summary>
+    internal sealed class WcfBinding : Binding
+    {
+        public WcfBinding(IWebRequestCreate requestCreator)
+        {
+            RequestCreator = requestCreator;
+        }
+
+        public IWebRequestCreate RequestCreator { get; private set; }
+
+        public override string Scheme => "https";
+
+        public override BindingElementCollection CreateBindingElements()
+        {
+            return new BindingElementCollection
+            {
+                new TextMessageEncodingBindingElement(MessageVersion.Soap11, Encoding.UTF8),
+                new WcfTransportBindingElement(this)
+            };
+        }
+
+        private sealed class WcfTransportBindingElement : TransportBindingElement
+        {
+            private readonly WcfBinding _binding;
+
+            public WcfTransportBindingElement(WcfBinding binding)
+            {
+                _binding = binding;
+            }
+
+            public override string Scheme => _binding.Scheme;
+
+            public override BindingElement Clone()
+            {
+                return new WcfTransportBindingElement(_binding);
+            }
+
+            public override bool CanBuildChannelFactory<TChannel>(BindingContext context)
+            {
+                return typeof(TChannel) == typeof(IRequestChannel);
+            }
+
+            public override IChannelFactory<TChannel> BuildChannelFactory<TChannel>(BindingContext context)
+            {
+                return (IChannelFactory<TChannel>)(object)new WcfChannelFactory(_binding, context);
+            }
+        }
+    }
+}
