@@ -18,13 +18,15 @@ namespace UctoZP.GalveVik.Rebex
 
         public IWebRequestCreate RequestCreator { get; private set; }
 
+        private readonly TextMessageEncodingBindingElement _encoding = new TextMessageEncodingBindingElement(MessageVersion.Soap11, Encoding.UTF8);
+
         public override string Scheme => "https";
 
         public override BindingElementCollection CreateBindingElements()
         {
             return new BindingElementCollection
             {
-                new TextMessageEncodingBindingElement(MessageVersion.Soap11, Encoding.UTF8),
+                _encoding,
                 new WcfTransportBindingElement(this)
             };
         }
@@ -52,6 +54,11 @@ namespace UctoZP.GalveVik.Rebex
 
             public override IChannelFactory<TChannel> BuildChannelFactory<TChannel>(BindingContext context)
             {
+                // Mono's encoding element does not hand itself on in the binding parameters.
+                if (context.BindingParameters.Find<MessageEncodingBindingElement>() == null)
+                {
+                    context.BindingParameters.Add(_binding._encoding);
+                }
                 return (IChannelFactory<TChannel>)(object)new WcfChannelFactory(_binding, context);
             }
         }

@@ -27,13 +27,14 @@ namespace UctoZP.GalveVik.Transport
 
         /// <summary>
         /// Each call adds a new inspector, all holding the same credentials instance passed to the
-        /// constructor.
+        /// constructor. MessageInspectors is the same collection as ClientMessageInspectors, which
+        /// Mono does not implement.
         /// </summary>
         public void ApplyClientBehavior(
             ServiceEndpoint endpoint,
             ClientRuntime clientRuntime)
         {
-            clientRuntime.ClientMessageInspectors.Add(
+            clientRuntime.MessageInspectors.Add(
                 new GalveVikSoapMessageInspector(_credentials)
             );
         }
