@@ -36,12 +36,16 @@ namespace Tests
             var psi = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + string.Join(" ", args))
             {
                 WorkingDirectory = folder,
-                UseShellExecute = false
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
             };
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
             psi.EnvironmentVariables.Remove("DISPLAY");
             using (Process p = Process.Start(psi))
             {
+                p.StandardOutput.ReadToEndAsync();
+                p.StandardError.ReadToEndAsync();
                 Assert.True(p.WaitForExit(60000), "the program did not end");
                 return p.ExitCode;
             }
