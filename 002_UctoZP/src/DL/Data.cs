@@ -62,9 +62,9 @@ namespace UctoZP.DL
         public override string ToString()
         {
             StringBuilder sb = new StringBuilder();
-            // The Data start tag is closed here, so the PZP_IdPodani and PZP_Chyba attributes
-            // below land as text inside the element, not as attributes.
-            sb.AppendFormat("<Data Typ=\"{0}\" Ucel=\"{1}\">", this.Typ, this.Ucel);
+            // The Data start tag stays open until the PZP_IdPodani and PZP_Chyba attributes below
+            // are written.
+            sb.AppendFormat("<Data Typ=\"{0}\" Ucel=\"{1}\"", this.Typ, this.Ucel);
 
             // Null, empty or whitespace values are left out entirely rather than written as empty
             // attributes.
@@ -74,12 +74,14 @@ namespace UctoZP.DL
             if (!string.IsNullOrWhiteSpace(PZP_Chyba))
             { sb.AppendFormat(" PZP_Chyba=\"{0}\"", this.PZP_Chyba); }
 
+            sb.Append(">");
+
             // Element order is Prihlaseni, then every Soubor in list order; an empty Soubory list
             // writes no Soubor element.
             sb.Append(this.Prihlaseni);
 
-            // Values are inserted as they are, with no escaping, so a quote, ampersand or angle
-            // bracket in them changes the XML.
+            // A Soubor's text is inserted as it is, with no escaping, so a quote, ampersand or
+            // angle bracket in it changes the XML.
             foreach (Soubor soubor in this.Soubory)
             {
                 sb.Append(soubor);

@@ -110,10 +110,10 @@ namespace UctoZP.DL
                 m_pppz.KodZp = m_kodzp;
                 m_pppz.Obdobi = m_mes + "/" + m_rok;
                 m_pppz.PocetZamestnancu = m_pocpoj;
-                // Parsed with the current culture, so a decimal point in the file fails under
-                // Czech settings; the overload below fixes en-US.
-                m_pppz.UhrnZakladu = decimal.Parse(m_vymzakl);
-                m_pppz.VysePojistneho = decimal.Parse(m_kc);
+                // Parsed in en-US like the overload below, so the file's decimal point reads the
+                // same under Czech settings.
+                m_pppz.UhrnZakladu = decimal.Parse(m_vymzakl, CultureInfo.GetCultureInfo("en-US"));
+                m_pppz.VysePojistneho = decimal.Parse(m_kc, CultureInfo.GetCultureInfo("en-US"));
                 m_pppz.VyplnenoDne = DateTime.Now;
                 // O marks a corrective report; any other code, including an empty one, gives
                 // false.

@@ -25,9 +25,10 @@ namespace UctoZP.DL
         /// </summary>
         public override string ToString()
         {
-            // Both attributes are always written, empty when null; Text is inserted unescaped, so
-            // it must already be valid XML content.
-            return string.Format("<Soubor Jmeno=\"{0}\" Format=\"{1}\">{2}</Soubor>", Jmeno, Format, Text);
+            // Both attributes are always written, escaped, empty when null; Text is inserted
+            // unescaped, so it must already be valid XML content.
+            return string.Format("<Soubor Jmeno=\"{0}\" Format=\"{1}\">{2}</Soubor>",
+                                 System.Security.SecurityElement.Escape(Jmeno), System.Security.SecurityElement.Escape(Format), Text);
         }
     }
 }

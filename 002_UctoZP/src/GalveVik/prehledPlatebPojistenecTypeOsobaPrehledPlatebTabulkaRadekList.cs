@@ -43,7 +43,7 @@ namespace UctoZP.GalveVik {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=2)]
-        public System.DateTime ObdobiDo {
+        public System.DateTime obdobiDo {
             get {
                 return this.obdobiDoField;
             }
