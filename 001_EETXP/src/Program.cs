@@ -248,18 +248,22 @@ namespace EETXP
 
         #region [METHODS]
         /// <summary>
-        /// If the drive cannot be determined, the error message exits, so false is never returned
-        /// after a failure.
+        /// A UNC path (\\server\share) has no drive letter and is always a network location. If the
+        /// drive cannot be determined, the error message exits, so false is never returned after a
+        /// failure.
         /// </summary>
         private static bool CheckNetworkDrive(string path)
         {
             DriveInfo drive = null;
-            bool isNetworkDrive=false;
+            bool isNetworkDrive = path.StartsWith(@"\\");
             try
             {
-                drive = new DriveInfo(path);
+                if (!isNetworkDrive)
+                {
+                    drive = new DriveInfo(path);
 
-                isNetworkDrive = drive.DriveType == DriveType.Network;
+                    isNetworkDrive = drive.DriveType == DriveType.Network;
+                }
             }
             catch (Exception e)
             {
@@ -299,6 +303,7 @@ namespace EETXP
 
                 // páty a další : obsah XP souboru kompletní včetně XML
                 Setup.Trzba = sr.ReadToEnd().Replace("\r\n", " ");
+                sr.Close();
 
                 // dat_trzby
                 string pattern = "dat_trzby=\\\"([^\\\"]*)\\\"";

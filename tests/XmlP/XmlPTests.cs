@@ -36,7 +36,7 @@ namespace Tests.XmlP
             File.WriteAllBytes(Path.Combine(folder, "a.pdf"), new byte[] { 37, 80, 68, 70, 1, 2 });
             File.WriteAllBytes(Path.Combine(folder, "b.jpg"), new byte[] { 255, 216, 255, 0, 9 });
             File.WriteAllText(Path.Combine(folder, "c.txt"), "text");
-            File.WriteAllText(Path.Combine(folder, "prilohy.csv"), "Zprava;a.pdf;prvni\r\nFoto;b.jpg;druhy\r\nText;c.txt;treti\r\n");
+            File.WriteAllText(Path.Combine(folder, "prilohy.csv"), "Zprava & dopis;a.pdf;prvni <A>\r\nFoto;b.jpg;druhy\r\nText;c.txt;treti\r\n\r\n");
 
             Assert.Equal(0, TestHelper.Run(typeof(CsvService), folder));
 
@@ -50,7 +50,7 @@ namespace Tests.XmlP
             Assert.Equal("ahoj", strana2.Element(Ns + "poznamka").Value);
             Assert.Equal("3", strana2.Element(Ns + "prilohy").Attribute("coun").Value);
             var prilohy = strana2.Element(Ns + "prilohy").Elements(Ns + "priloha").ToList();
-            Assert.Equal(new[] { "Zprava", "Foto", "Text" }, prilohy.Select(p => p.Element(Ns + "nazev").Value));
+            Assert.Equal(new[] { "Zprava & dopis", "Foto", "Text" }, prilohy.Select(p => p.Element(Ns + "nazev").Value));
             Assert.Equal(new[] { "application/pdf", "image/jpeg", "text/plain" }, prilohy.Select(p => p.Element(Ns + "typ").Value));
             Assert.Equal(Convert.ToBase64String(Encoding.ASCII.GetBytes("text")), prilohy[2].Element(Ns + "base64data").Value);
 
@@ -59,6 +59,8 @@ namespace Tests.XmlP
             Assert.Contains("<prilohy coun=\"3\">", uuu);
             Assert.Contains("<base64data>" + Convert.ToBase64String(new byte[] { 255, 216, 255, 0, 9 }) + "</base64data>", uuu);
             Assert.Contains("</prilohy>\r\n</prilohaStrana2>", uuu);
+            XElement uuuPriloha = XDocument.Parse(uuu).Root.Element(Ns + "datovaVeta").Element(Ns + "prilohaStrana2").Element(Ns + "prilohy").Element(Ns + "priloha");
+            Assert.Equal(new[] { "Zprava & dopis", "prvni <A>" }, new[] { uuuPriloha.Element(Ns + "nazev").Value, uuuPriloha.Element(Ns + "komentar").Value });
         }
 
         /// <summary>CsvService reads prilohy.csv from the current folder (the tests' App.config).</summary>
@@ -87,6 +89,7 @@ namespace Tests.XmlP
         [InlineData("1;a.pdf;k\n2;a.pdf;k\n3;a.pdf;k\n4;a.pdf;k\n5;a.pdf;k\n6;a.pdf;k\n7;a.pdf;k\n8;a.pdf;k\n9;a.pdf;k\n10;a.pdf;k\n", "Překročen počet příloh")]
         [InlineData("", "Soubor neobsahuje žádné přílohy.")]
         [InlineData("X;chybi.pdf;k\n", "Soubor chybi.pdf neexistuje.")]
+        [InlineData("X;a.pdf;k\nY;a.pdf\n", "Řádek 2 neobsahuje název, cestu a komentář přílohy.")]
         [InlineData("X;a.pdf;k\nY;prog.exe;k\n", "Příloha .EXE není povolena.")]
         [InlineData("X;big1.pdf;k\nY;big2.pdf;k\n", "Byla překročena maximální velikost příloh 2MB.")]
         [InlineData("Zprava ;a.pdf;k\nZPRAVA;b.txt;k\n", "Název: ZPRAVA, duplicita: 2 x")]

@@ -57,11 +57,23 @@ namespace XmlP.Controllers
             List<Priloha> attachements = new List<Priloha>();
             string[] values;
             List<string> content = LoadCsv();
+            int radek = 0;
             foreach (var row in content)
             {
+                radek++;
+                // A blank line is skipped.
+                if (string.IsNullOrWhiteSpace(row))
+                {
+                    continue;
+                }
                 // char.Parse requires a delimiter of exactly one character. A row with fewer than
-                // three fields throws, and a delimiter inside quotes still splits the field.
+                // three fields is reported by its line number, and a delimiter inside quotes still
+                // splits the field.
                 values = row.Split(char.Parse(Delimiter));
+                if (values.Length < 3)
+                {
+                    throw new Exception(string.Format("Řádek {0} neobsahuje název, cestu a komentář přílohy.{1}", radek, CHYBA_PRILOH));
+                }
                 // All quote characters are removed, not just outer ones. Typ is the path's
                 // extension as written, e.g. "a\zprava.PDF" gives ".PDF".
                 attachements.Add(new Priloha()
@@ -93,6 +105,7 @@ namespace XmlP.Controllers
             {
                 content.Add(line);
             }
+            _sr.Close();
 
             return content;
         }

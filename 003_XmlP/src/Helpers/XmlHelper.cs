@@ -106,9 +106,10 @@ namespace XmlP.Helpers
                 foreach (CtPriloha p in nempri.datovaVeta[0].prilohaStrana2.prilohy.priloha)
                 {
                     sb.Append("<priloha>\r\n");
-                    sb.Append(string.Format("<nazev>{0}</nazev>\r\n", p.nazev));
+                    // The name and comment come from the CSV, so they are escaped as XML text.
+                    sb.Append(string.Format("<nazev>{0}</nazev>\r\n", System.Security.SecurityElement.Escape(p.nazev)));
                     sb.Append(string.Format("<typ>{0}</typ>\r\n", p.typ));
-                    sb.Append(string.Format("<komentar>{0}</komentar>\r\n", p.komentar));
+                    sb.Append(string.Format("<komentar>{0}</komentar>\r\n", System.Security.SecurityElement.Escape(p.komentar)));
                     // Raw bytes become base64 text, four characters per three bytes, e.g. a 3 000
                     // byte file gives 4 000 characters.
                     var base64data = Convert.ToBase64String(p.base64data);
