@@ -123,8 +123,7 @@ namespace XmlP.Controllers
             }
             if (prilohy.Count == 0)
             {
-                string msg = string.Format("Soubor neobsahuje žádné přílohy.");
-                throw new Exception(msg);
+                throw new Exception("Soubor neobsahuje žádné přílohy.");
             }
 
             if (prilohy.Count > 0)
@@ -142,7 +141,7 @@ namespace XmlP.Controllers
                         throw new Exception(string.Format("Soubor {0} neexistuje.{1}", item.Cesta, CHYBA_PRILOH));
                     }
                     //nastavení defaultního názvu (zobrazí se v Mailech - neplést s filename přílohy!)
-                    if (string.IsNullOrEmpty(item.Nazev) || string.IsNullOrWhiteSpace(item.Nazev))
+                    if (string.IsNullOrWhiteSpace(item.Nazev))
                     {
                         // The counter is the 1-based row position, e.g. a blank name on the third
                         // row becomes "Příloha_3".
@@ -159,7 +158,7 @@ namespace XmlP.Controllers
                     fileBytes = File.ReadAllBytes(item.Cesta);
                     // The file is loaded before its type is checked, so a file of a disallowed
                     // type is still read into memory.
-                    item.Data = System.Convert.ToBase64String(fileBytes);
+                    item.Data = Convert.ToBase64String(fileBytes);
                     item.base64Data = fileBytes;
 
                     //kontrola MIME typu
@@ -171,7 +170,7 @@ namespace XmlP.Controllers
                         {
                             throw new Exception(WrongMimeTypeMessage(item.Typ));
                         }
-                        item.Mime = _repository.TypyPriloh.FirstOrDefault(x => x.Nazev.ToUpper() == item.Typ.ToUpper()).Mime;
+                        item.Mime = typPrilohy.Mime;
                     }
                     catch
                     {
@@ -216,8 +215,6 @@ namespace XmlP.Controllers
 
                         sb.Append(CHYBA_PRILOH);
 
-                        string dupeError = sb.ToString();
-
                         throw new Exception(sb.ToString());
                     }
                 }
@@ -230,15 +227,13 @@ namespace XmlP.Controllers
         string WrongMimeTypeMessage(string value)
         {
             // The list of types is fixed text and does not read Repository.
-            string msg = string.Format("Příloha {0} není povolena.\r\nPovolené typy  příloh:\r\n.DOC, .DOCX, .RTF, .XLS, .XLSX, .PDF, .JPG, .TXT{1}", value.ToUpper(), CHYBA_PRILOH);
-            return msg;
+            return string.Format("Příloha {0} není povolena.\r\nPovolené typy  příloh:\r\n.DOC, .DOCX, .RTF, .XLS, .XLSX, .PDF, .JPG, .TXT{1}", value.ToUpper(), CHYBA_PRILOH);
         }
 
         Encoding SetEncoding(int value)
         {
             // Throws for a code page number the system does not know.
-            Encoding encoding = Encoding.GetEncoding(value);
-            return encoding;
+            return Encoding.GetEncoding(value);
         }
     }
 }

@@ -32,10 +32,7 @@ namespace XmlP.Controllers
         {
             try
             {
-                CtPrilohy xmlPrilohy = new CtPrilohy();
                 List<CtPriloha> prilohaList = new List<CtPriloha>();
-
-                UnicodeEncoding uEncode = new UnicodeEncoding();
 
                 foreach (Priloha p in _attachements)
                 {
@@ -52,7 +49,7 @@ namespace XmlP.Controllers
 
                 // Only the first datovaVeta receives attachments, and any prilohy it already had
                 // are replaced. coun is the count as text, e.g. "3".
-                _doc.datovaVeta[0].prilohaStrana2.prilohy = new CtPrilohy { coun = prilohaList.Count.ToString(), priloha = prilohaList.ToArray() as CtPriloha[] };
+                _doc.datovaVeta[0].prilohaStrana2.prilohy = new CtPrilohy { coun = prilohaList.Count.ToString(), priloha = prilohaList.ToArray() };
                 #region Export XML
                 // The XML form is written before the companion file, so if the second write fails
                 // the form already holds the new attachments.
@@ -92,8 +89,7 @@ namespace XmlP.Controllers
 
         string WrongXmlFileMessage(string value)
         {
-            string msg = string.Format("Soubor {0} nelze načíst", value);
-            return msg;
+            return string.Format("Soubor {0} nelze načíst", value);
         }
     }
 }

@@ -9,8 +9,7 @@ namespace XmlP.Helpers
         /// </summary>
         public static byte[] GetFileInBytes(string filename)
         {
-            byte[] bytes = File.ReadAllBytes(filename);
-            return bytes;
+            return File.ReadAllBytes(filename);
         }
     }
 }

@@ -24,13 +24,12 @@ namespace XmlP.Helpers
         {
             xsSubmit = new XmlSerializer(typeof(ctNEMPRI));
 
-            ctNEMPRI nempriObj = nempri;
             string xmlString = "";
 
             XmlWriterSettings settings = new XmlWriterSettings();
             // The code page number comes from config, e.g. 1250 or 65001. GetEncoding throws for
             // an unknown number.
-            settings.Encoding = System.Text.Encoding.GetEncoding(Common.Config.InputXmlEncoding);
+            settings.Encoding = Encoding.GetEncoding(Common.Config.InputXmlEncoding);
             settings.Indent = true;
             settings.OmitXmlDeclaration = false;
 
@@ -43,7 +42,7 @@ namespace XmlP.Helpers
                     {
                         using (var writer = XmlWriter.Create(sw, settings))
                         {
-                            xsSubmit.Serialize(writer, nempriObj);
+                            xsSubmit.Serialize(writer, nempri);
                             xmlString = sw.ToString();
                         }
                     }
@@ -54,7 +53,7 @@ namespace XmlP.Helpers
                     {
                         using (var writer = XmlWriter.Create(sw, settings))
                         {
-                            xsSubmit.Serialize(writer, nempriObj);
+                            xsSubmit.Serialize(writer, nempri);
                             xmlString = sw.ToString();
                         }
                     }
@@ -65,7 +64,7 @@ namespace XmlP.Helpers
                     {
                         using (var writer = XmlWriter.Create(sw, settings))
                         {
-                            xsSubmit.Serialize(writer, nempriObj);
+                            xsSubmit.Serialize(writer, nempri);
                             xmlString = sw.ToString();
                         }
                     }
@@ -100,8 +99,7 @@ namespace XmlP.Helpers
                 StringBuilder sb = new StringBuilder();
 
                 // coun is the count string that ProcessXmlFile set, e.g. "3".
-                string xmlPriloha = string.Format("<prilohy coun=\"{0}\">\r\n", nempri.datovaVeta[0].prilohaStrana2.prilohy.coun);
-                sb.Append(xmlPriloha);
+                sb.Append(string.Format("<prilohy coun=\"{0}\">\r\n", nempri.datovaVeta[0].prilohaStrana2.prilohy.coun));
 
                 foreach (CtPriloha p in nempri.datovaVeta[0].prilohaStrana2.prilohy.priloha)
                 {
