@@ -112,10 +112,10 @@ namespace EETXP
                     {
                         asm = Assembly.LoadFrom(Application.StartupPath + "\\" + rl.LibName);
                         Version v = asm.GetName().Version;
-                        rl.CurrenVersion = v.ToString();
+                        rl.CurrentVersion = v.ToString();
                         // Versions must match exactly as strings, so a newer version also counts
                         // as old.
-                        if (rl.CurrenVersion != rl.RequiredVersion)
+                        if (rl.CurrentVersion != rl.RequiredVersion)
                         {
                             LibrariesForDownload.Add(rl.LibName);
                             downloadType = DOWNLOAD_TYPE.OLD_VERSION;
@@ -127,7 +127,7 @@ namespace EETXP
                 {
                     if (downloadType == DOWNLOAD_TYPE.NOT_FOUND)
                     {
-                        if (MessageBox.Show(string.Format("Před prvním spuštěním programu je třeba doinstalovat nezbytné komponenty.\nChcete spustit instalaci nyní?"), "Účto EET XP", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        if (MessageBox.Show("Před prvním spuštěním programu je třeba doinstalovat nezbytné komponenty.\nChcete spustit instalaci nyní?", "Účto EET XP", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             // The installer is started with the program folder as its target. The
                             // program still exits afterwards, so it has to be run again once the
@@ -137,7 +137,7 @@ namespace EETXP
                     }
                     else
                     {
-                        if (MessageBox.Show(string.Format("Byly nalezeny starší verze knihoven, než které jsou nezbytné ke spuštění programu.\nChcete spustit instalaci nyní?"), "Účto EET XP", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        if (MessageBox.Show("Byly nalezeny starší verze knihoven, než které jsou nezbytné ke spuštění programu.\nChcete spustit instalaci nyní?", "Účto EET XP", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             Process.Start(new ProcessStartInfo(SETUP_FILE, "/DIR=" + Application.StartupPath));
                         }
@@ -180,12 +180,12 @@ namespace EETXP
                 eet.DICZast = Setup.DicPoverujici;
 
                 // PlayGround is true only if the fourth line of the input was PG.
-                eet.SetURL = Setup.PlayGround == true ? PLAYGROUND_URL : PRODUCTION_URL;
+                eet.SetURL = Setup.PlayGround ? PLAYGROUND_URL : PRODUCTION_URL;
 
                 // zkontroluj cestu k certifikátu
                 if (string.IsNullOrEmpty(Setup.CertFile))
                 {
-                    MessageBox.Show(string.Format("Chyba:\nSoubor s certifikátem neexistuje nebo je chybné heslo.\n\nAplikace bude ukončena"),
+                    MessageBox.Show("Chyba:\nSoubor s certifikátem neexistuje nebo je chybné heslo.\n\nAplikace bude ukončena",
                                     "Účto EETXP - chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Environment.Exit(1);
                 }
@@ -233,7 +233,7 @@ namespace EETXP
                 }
                 // The output file is written before the log and the SOAP dumps. If one of them
                 // fails, WriteErrorMessage exits, and the later ones are not written.
-                WriteResulToFile(Setup.VystupniSoubor);
+                WriteResultToFile(Setup.VystupniSoubor);
 
                 WriteToLogFile(LOG_FILE, eet);
 
@@ -281,7 +281,7 @@ namespace EETXP
                 decimal dec;
                 dec = decimal.Zero;
 
-                sr = new System.IO.StreamReader(fileName);
+                sr = new StreamReader(fileName);
                 // první řádek : 
                 Setup.VystupniSoubor = sr.ReadLine();
 
@@ -289,7 +289,7 @@ namespace EETXP
                 // testuj, zda jde o test pouze .NET Framework
                 if (IsTestFrameworkOnly(fileName))
                 {
-                    WriteResulToFile(Setup.VystupniSoubor);
+                    WriteResultToFile(Setup.VystupniSoubor);
                     Environment.Exit(-1);
                 }
 
@@ -299,7 +299,7 @@ namespace EETXP
                 Setup.CertPassword = sr.ReadLine();
 
                 // čtvrtý řádek : pokud je PG: pak služba EET bude PlayGround
-                Setup.PlayGround = sr.ReadLine().ToUpper() == "PG" ? true : false;
+                Setup.PlayGround = sr.ReadLine().ToUpper() == "PG";
 
                 // páty a další : obsah XP souboru kompletní včetně XML
                 Setup.Trzba = sr.ReadToEnd().Replace("\r\n", " ");
@@ -317,9 +317,6 @@ namespace EETXP
                 DateTime dtp = DateTime.Parse(m.Groups[1].Value);
                 string dt = dtp.ToString("yyyy-MM-ddTHH:mm:sszzz");
                 Setup.DatumTrzby = dt;
-
-                pattern = "dat_trzby=\\\"([^\\\"]*)\\\"";
-                Regex rgx = new Regex(pattern);
 
                 // prvni_zaslani
                 pattern = "prvni_zaslani=\\\"([^\\\"]*)\\\"";
@@ -371,7 +368,7 @@ namespace EETXP
 
                 // TryParse leaves dec at zero on failure, but the assignment only runs on success,
                 // so a bad value never overwrites the Setup field.
-                if (decimal.TryParse(m.Groups[1].Value, System.Globalization.NumberStyles.Number,
+                if (decimal.TryParse(m.Groups[1].Value, NumberStyles.Number,
                     new CultureInfo("en-US"), out dec))
                 {
                     Setup.CelkovaTrzba = dec;
@@ -383,7 +380,7 @@ namespace EETXP
                 pattern = "zakl_dan1=\\\"([^\\\"]*)\\\"";
                 m = Regex.Match(Setup.Trzba, pattern, RegexOptions.IgnoreCase);
 
-                if (decimal.TryParse(m.Groups[1].Value, System.Globalization.NumberStyles.Number,
+                if (decimal.TryParse(m.Groups[1].Value, NumberStyles.Number,
                     new CultureInfo("en-US"), out dec))
                 {
                     Setup.ZaklDan1 = dec;
@@ -396,7 +393,7 @@ namespace EETXP
 
                 m = Regex.Match(Setup.Trzba, pattern, RegexOptions.IgnoreCase);
 
-                if (decimal.TryParse(m.Groups[1].Value, System.Globalization.NumberStyles.Number,
+                if (decimal.TryParse(m.Groups[1].Value, NumberStyles.Number,
                     new CultureInfo("en-US"), out dec))
                 {
                     Setup.Dan1 = dec;
@@ -408,7 +405,7 @@ namespace EETXP
                 pattern = "zakl_dan2=\\\"([^\\\"]*)\\\"";
                 m = Regex.Match(Setup.Trzba, pattern, RegexOptions.IgnoreCase);
 
-                if (decimal.TryParse(m.Groups[1].Value, System.Globalization.NumberStyles.Number,
+                if (decimal.TryParse(m.Groups[1].Value, NumberStyles.Number,
                     new CultureInfo("en-US"), out dec))
                 {
                     Setup.ZaklDan2 = dec;
@@ -420,7 +417,7 @@ namespace EETXP
                 pattern = "[^_]dan2=\\\"([^\\\"]*)\\\"";
                 m = Regex.Match(Setup.Trzba, pattern, RegexOptions.IgnoreCase);
 
-                if (decimal.TryParse(m.Groups[1].Value, System.Globalization.NumberStyles.Number,
+                if (decimal.TryParse(m.Groups[1].Value, NumberStyles.Number,
                     new CultureInfo("en-US"), out dec))
                 {
                     Setup.Dan2 = dec;
@@ -469,7 +466,7 @@ namespace EETXP
                 pattern = "zakl_nepodl_dph=\\\"([^\\\"]*)\\\"";
                 m = Regex.Match(Setup.Trzba, pattern, RegexOptions.IgnoreCase);
 
-                if (decimal.TryParse(m.Groups[1].Value, System.Globalization.NumberStyles.Number,
+                if (decimal.TryParse(m.Groups[1].Value, NumberStyles.Number,
                     new CultureInfo("en-US"), out dec))
                 {
                     Setup.ZakladNepodlehaDPH = dec;
@@ -568,20 +565,20 @@ namespace EETXP
                 // -99 stands for "no error object", and the next line turns it into an empty code
                 // in the log. An actual error code of -99 would also be logged as empty.
                 int messKod = (eetMessage.oChyba == null) ? -99 : eetMessage.oChyba.kod;
-                string messKodValue = messKod.ToString() == "-99" ? null : messKod.ToString();
+                string messKodValue = messKod == -99 ? null : messKod.ToString();
 
                 // The log is appended in windows-1250, one record per line, separated by "; ".
                 log = new StreamWriter(filename, true, Encoding.GetEncoding("windows-1250"));
                 string record = string.Format("{0}; {1}; pgm=xp; fik={2}; bkp={3}; dat_prij={4}; uuid_zpravy={5}; dat_odmit={6}; chyba={7} {8}",
                                                  DateTime.Now,
-                                                 Setup.PlayGround == true ? "pg" : null,
+                                                 Setup.PlayGround ? "pg" : null,
                                                  eetMessage.Fik,
                                                  eetMessage.Bkp.ToUpper(),
                                                  eetMessage.oChyba == null ? eetMessage.EETinOff : null,
                                                  eetMessage.UUID,
                                                  eetMessage.oChyba != null ? DateTime.Now.ToString("yyyy-MM-ddTHH:mm:sszzz") : null,
                                                  messKodValue,
-                                                 RemoveDiacritism(eetMessage.Chyba_Text));
+                                                 RemoveDiacritics(eetMessage.Chyba_Text));
 
 
                 log.WriteLine(record);
@@ -602,7 +599,7 @@ namespace EETXP
         /// zápis do výstupního souboru XP
         /// </summary>
         /// <param name="filename">Kompletní název soubour</param>
-        private static void WriteResulToFile(string filename)
+        private static void WriteResultToFile(string filename)
         {
             try
             {
@@ -630,11 +627,11 @@ namespace EETXP
 
                 if (eet.oChyba != null)
                 {
-                    errMess = string.Format("{0} {1}", eet.oChyba.kod, RemoveDiacritism(eet.Chyba_Text));
+                    errMess = string.Format("{0} {1}", eet.oChyba.kod, RemoveDiacritics(eet.Chyba_Text));
                 }
                 else
                 {
-                    errMess = RemoveDiacritism(eet.Chyba_Text);
+                    errMess = RemoveDiacritics(eet.Chyba_Text);
                 }
                     
                 if (!string.IsNullOrEmpty(eet.Pkp))
@@ -653,7 +650,7 @@ namespace EETXP
 
                 // For a verification request, the first four lines stay empty, and only the time,
                 // the error and the Pkp are written.
-                if (eet.Overeni == true)
+                if (eet.Overeni)
                 {
                     valueToWrite = string.Format("{0}\r\n{1}\r\n{2}\r\n{3}\r\n{4}\r\n{5}\r\n{6}\r\n{7}", null, null, null, null, EETinTime, errMess, pkp, pkp1);
                 }
@@ -711,8 +708,8 @@ namespace EETXP
 
                 lines = File.ReadAllLines(filename).Count();
                 // Zero or one line counts as test mode, and the flag is also stored for
-                // WriteResulToFile.
-                isTestOnly = lines > 1 ? false : true;
+                // WriteResultToFile.
+                isTestOnly = lines <= 1;
 
                 TEST_MODE_ONLY = isTestOnly;
             }
@@ -727,9 +724,9 @@ namespace EETXP
 
         private static bool LibraryExists(string filename)
         {
-            return File.Exists(filename) ? true : false;
+            return File.Exists(filename);
         }
-        private static string RemoveDiacritism(string Text)
+        private static string RemoveDiacritics(string Text)
         {
             if (String.IsNullOrEmpty(Text))
             {
@@ -745,7 +742,7 @@ namespace EETXP
 
                 for (int ich = 0; ich < stFormD.Length; ich++)
                 {
-                    UnicodeCategory uc = System.Globalization.CharUnicodeInfo.GetUnicodeCategory(stFormD[ich]);
+                    UnicodeCategory uc = CharUnicodeInfo.GetUnicodeCategory(stFormD[ich]);
                     if (uc != UnicodeCategory.NonSpacingMark)
                     {
                         sb.Append(stFormD[ich]);
@@ -951,7 +948,7 @@ namespace EETXP
 
     public class ReqLibrary{
 
-        public string CurrenVersion{get;set;}
+        public string CurrentVersion{get;set;}
         public string RequiredVersion { get; set; }
         public string LibName { get; set; }
 
