@@ -124,15 +124,15 @@ namespace UctoZP.DL
 
 
                 // kodovani upr. souboru
-                int employerEnconding = 852;
+                int encodingCode = 852;
                 // A missing or non-numeric encoding aborts the rest of the load, leaving insurer,
                 // employer and login settings unset.
-                if (!int.TryParse(ConfigurationManager.AppSettings["encoding"], out employerEnconding))
+                if (!int.TryParse(ConfigurationManager.AppSettings["encoding"], out encodingCode))
                 {
                     MessageBox.Show("Chyba: Parametr encoding obsahuje neplatnou hodnotu", "Účto ZP", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                SourceFileEncoding = Encoding.GetEncoding(employerEnconding);
+                SourceFileEncoding = Encoding.GetEncoding(encodingCode);
 
                 InsName = ConfigurationManager.AppSettings["insName"];
                 // int.Parse throws on a missing or non-numeric insCode, which lands in the catch
@@ -192,7 +192,7 @@ namespace UctoZP.DL
                 // stays, false by default.
                 if (bool.TryParse(ConfigurationManager.AppSettings["acceptAllCertificates"], out acceptAll))
                 {
-                    AcceptAllCertificates = System.Convert.ToBoolean(ConfigurationManager.AppSettings["acceptAllCertificates"]);
+                    AcceptAllCertificates = acceptAll;
                 }
 
                 //rebex log file

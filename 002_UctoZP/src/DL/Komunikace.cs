@@ -42,24 +42,24 @@ namespace UctoZP.DL
         /// <summary>
         /// Zdrojové kódování dat z Portalu ZP
         /// </summary>
-        public Encoding ZpEndoding { get; set; }
+        public Encoding ZpEncoding { get; set; }
 
         /// <summary>
         /// Vrací aktuální stav. Jde o požadavek o obsluhu Portalu ZP
         /// </summary>
         public override string ToString()
         {
-            if (ZpEndoding == null)
+            if (ZpEncoding == null)
             {
                 // Code page 852 is the default when no encoding was set, and the setter stays
                 // assigned, so later calls reuse it.
-                ZpEndoding = Encoding.GetEncoding(852);
+                ZpEncoding = Encoding.GetEncoding(852);
             }
 
             StringBuilder sb = new StringBuilder();
             // The declared encoding name must match the bytes the string is finally written in, or
             // the portal decodes the request wrongly.
-            sb.AppendFormat("<?xml version=\"1.0\" encoding=\"{0}\" ?>", ZpEndoding.BodyName);
+            sb.AppendFormat("<?xml version=\"1.0\" encoding=\"{0}\" ?>", ZpEncoding.BodyName);
             sb.Append("<!DOCTYPE Komunikace>");
             sb.Append("<Komunikace>");
             // Data and Podpis are created on first access, so an unused part still emits its empty

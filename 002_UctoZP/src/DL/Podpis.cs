@@ -16,7 +16,7 @@ namespace UctoZP.DL
         public override string ToString()
         {
             // A null Text gives an empty Podpis element.
-            return string.Format("<Podpis>{0}</Podpis>", Text).ToString();
+            return string.Format("<Podpis>{0}</Podpis>", Text);
         }
     }
 }

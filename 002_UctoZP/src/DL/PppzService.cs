@@ -117,7 +117,7 @@ namespace UctoZP.DL
                 m_pppz.VyplnenoDne = DateTime.Now;
                 // O marks a corrective report; any other code, including an empty one, gives
                 // false.
-                m_pppz.Opravne = m_kod == "O" ? m_pppz.Opravne = true : m_pppz.Opravne = false;
+                m_pppz.Opravne = m_kod == "O";
             }
             catch (Exception ex)
             {
@@ -158,7 +158,7 @@ namespace UctoZP.DL
                 m_pppz.UhrnZakladu = decimal.Parse(m_vymzakl, CultureInfo.GetCultureInfo("en-US"));
                 m_pppz.VysePojistneho = decimal.Parse(m_kc, CultureInfo.GetCultureInfo("en-US"));
                 m_pppz.VyplnenoDne = DateTime.Now;
-                m_pppz.Opravne = m_kod == "O" ? m_pppz.Opravne = true : m_pppz.Opravne = false;
+                m_pppz.Opravne = m_kod == "O";
             }
             catch (Exception ex)
             {

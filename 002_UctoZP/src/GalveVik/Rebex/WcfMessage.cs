@@ -167,18 +167,8 @@ namespace UctoZP.GalveVik.Rebex
 
                     var element = (XmlElement)node;
 
-                    string mustUnderstand =
-                        element.GetAttribute(
-                            "mustUnderstand",
-                            "http://schemas.xmlsoap.org/soap/envelope/");
-
                     if (element.LocalName != "Action")
                         continue;
-
-                    bool isEmptyWs =
-                        element.NamespaceURI ==
-                        "http://schemas.microsoft.com/ws/2005/05/addressing/none";
-
                 }
             }
             catch (Exception)

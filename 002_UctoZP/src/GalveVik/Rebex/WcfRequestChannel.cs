@@ -117,8 +117,6 @@ namespace UctoZP.GalveVik.Rebex
             }
 
 
-            string requestXml = Encoding.UTF8.GetString(requestBytes);
-
             using (Stream stream = request.GetRequestStream())
             {
                 stream.Write(requestBytes, 0, requestBytes.Length);

@@ -84,7 +84,7 @@ namespace UctoZP.GalveVik.Transport
             string galveVikEndpoint = Config.GalveVikEndpoint;
             var client = new EServices4EndpointClient(
                 binding,
-                new System.ServiceModel.EndpointAddress(galveVikEndpoint)
+                new EndpointAddress(galveVikEndpoint)
             );
             
 
