@@ -15,14 +15,14 @@ namespace XmlP.Helpers
     /// </summary>
     public class XmlHelper
     {
-        private static XmlSerializer xsSubmit { get; set; }
+        private static XmlSerializer Serializer { get; set; }
         private static FileStream _fs;
         private static StreamReader _sr;
         private static StreamWriter _sw;
 
         public static void ExportToXml(ctNEMPRI nempri, string path)
         {
-            xsSubmit = new XmlSerializer(typeof(ctNEMPRI));
+            Serializer = new XmlSerializer(typeof(ctNEMPRI));
 
             string xmlString = "";
 
@@ -42,7 +42,7 @@ namespace XmlP.Helpers
                     {
                         using (var writer = XmlWriter.Create(sw, settings))
                         {
-                            xsSubmit.Serialize(writer, nempri);
+                            Serializer.Serialize(writer, nempri);
                             xmlString = sw.ToString();
                         }
                     }
@@ -53,7 +53,7 @@ namespace XmlP.Helpers
                     {
                         using (var writer = XmlWriter.Create(sw, settings))
                         {
-                            xsSubmit.Serialize(writer, nempri);
+                            Serializer.Serialize(writer, nempri);
                             xmlString = sw.ToString();
                         }
                     }
@@ -64,7 +64,7 @@ namespace XmlP.Helpers
                     {
                         using (var writer = XmlWriter.Create(sw, settings))
                         {
-                            xsSubmit.Serialize(writer, nempri);
+                            Serializer.Serialize(writer, nempri);
                             xmlString = sw.ToString();
                         }
                     }
@@ -178,12 +178,12 @@ namespace XmlP.Helpers
         public static ctNEMPRI Deserialize(string path)
         {
             ctNEMPRI doc;
-            XmlSerializer xsSubmit = new XmlSerializer(typeof(ctNEMPRI));
+            XmlSerializer serializer = new XmlSerializer(typeof(ctNEMPRI));
             try
             {
                 _fs = new FileStream(path, FileMode.Open, FileAccess.Read);
                 _sr = new StreamReader(_fs, Encoding.GetEncoding(Common.Config.InputXmlEncoding));
-                doc = (ctNEMPRI)xsSubmit.Deserialize(_sr);
+                doc = (ctNEMPRI)serializer.Deserialize(_sr);
                 _sr.Close();
                 _fs.Close();
             }
